@@ -2421,12 +2421,11 @@ namespace NationalInstruments.ModularInstruments.Interop
 			public static extern int WriteArbWaveform64(HandleRef Instrument_Handle, string Name, int Number_Of_Samples, double[] IData, double[] QData, ushort More_Data_Pending);
 
 			/// <summary>
-			/// Declared with float arrays. The entry point named here is the one given in
-			/// EntryPoint.
+			/// Declared with float arrays, so they name the entry point that reads floats.
 			/// </summary>
-			[DllImport(nativeDllName32, EntryPoint = "niRFSG_WriteArbWaveform", CallingConvention = CallingConvention.StdCall)]
+			[DllImport(nativeDllName32, EntryPoint = "niRFSG_WriteArbWaveformF32", CallingConvention = CallingConvention.StdCall)]
 			public static extern int WriteArbWaveformF3232(HandleRef Instrument_Handle, string Name, int Number_Of_Samples, float[] IData, float[] QData, ushort More_Data_Pending);
-			[DllImport(nativeDllName64, EntryPoint = "niRFSG_WriteArbWaveform", CallingConvention = CallingConvention.StdCall)]
+			[DllImport(nativeDllName64, EntryPoint = "niRFSG_WriteArbWaveformF32", CallingConvention = CallingConvention.StdCall)]
 			public static extern int WriteArbWaveformF3264(HandleRef Instrument_Handle, string Name, int Number_Of_Samples, float[] IData, float[] QData, ushort More_Data_Pending);
 
 			[DllImport(nativeDllName32, EntryPoint = "niRFSG_WriteArbWaveformComplexF32", CallingConvention = CallingConvention.StdCall)]
@@ -2778,13 +2777,13 @@ namespace NationalInstruments.ModularInstruments.Interop
 			public static extern int SetAttributeViSession64(HandleRef Instrument_Handle, string Channel_Name, int Attribute_ID, HandleRef Attribute_Value);
 
 			/// <summary>
-			/// The out char[] is marshalled by the runtime from native memory. bufferSize is passed
-			/// to the driver as given.
+			/// The out char[] is marshalled by the runtime from native memory, sized by
+			/// actualDataSize. bufferSize is passed to the driver as given.
 			/// </summary>
 			[DllImport(nativeDllName32, EntryPoint = "niRFSG_GetUserData", CallingConvention = CallingConvention.StdCall)]
-			public static extern int GetUserData32(HandleRef Instrument_Handle, string Channel_Name, int bufferSize, out char[] data, out int actualDataSize);
+			public static extern int GetUserData32(HandleRef Instrument_Handle, string Channel_Name, int bufferSize, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 4)] out char[] data, out int actualDataSize);
 			[DllImport(nativeDllName64, EntryPoint = "niRFSG_GetUserData", CallingConvention = CallingConvention.StdCall)]
-			public static extern int GetUserData64(HandleRef Instrument_Handle, string Channel_Name, int bufferSize, out char[] data, out int actualDataSize);
+			public static extern int GetUserData64(HandleRef Instrument_Handle, string Channel_Name, int bufferSize, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 4)] out char[] data, out int actualDataSize);
 
 			[DllImport(nativeDllName32, EntryPoint = "niRFSG_SetUserData", CallingConvention = CallingConvention.StdCall)]
 			public static extern int SetUserData32(HandleRef Instrument_Handle, string Channel_Name, int bufferSize, char[] data);
