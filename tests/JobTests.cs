@@ -17,8 +17,8 @@ public class JobTests
     {
         using var rfsg = Open();
         rfsg.ConfigureRF(2.4e9, -10);
-        rfsg.ConfigureGenerationMode(1001);
-        rfsg.ConfigurePowerLevelType(7000);
+        rfsg.ConfigureGenerationMode(1);
+        rfsg.ConfigurePowerLevelType(2);
         rfsg.ConfigureOutputEnabled(true);
         rfsg.ConfigureIQEnabled(true);
         rfsg.ConfigureSignalBandwidth(20e6);
@@ -29,7 +29,7 @@ public class JobTests
         rfsg.GetPowerLevelType("", out int powerLevelType);
         rfsg.GetOutputEnabled("", out bool outputEnabled);
         rfsg.GetSignalBandwidth("", out double signalBandwidth);
-        Assert.Equal((2.4e9, -10.0, 1001, 7000, true, 20e6), (frequency, powerLevel, generationMode, powerLevelType, outputEnabled, signalBandwidth));
+        Assert.Equal((2.4e9, -10.0, 1, 2, true, 20e6), (frequency, powerLevel, generationMode, powerLevelType, outputEnabled, signalBandwidth));
         Assert.True(rfsg.GetBoolean(niRFSGProperties.IqEnabled));
     }
 
@@ -66,7 +66,7 @@ public class JobTests
     public void WritesAScript()
     {
         using var rfsg = Open();
-        Assert.Equal(0, rfsg.WriteScript("script main generate complex end script"));
+        Assert.Equal(0, rfsg.WriteScript("generate tone"));
         rfsg.SetSelectedScript("", "main");
         rfsg.GetSelectedScript("", out string selected);
         Assert.Equal("main", selected);

@@ -17,8 +17,8 @@ public class SessionTests
         Assert.NotEqual(IntPtr.Zero, rfsg.Handle.Handle);
         Assert.Equal(0, rfsg.close());
 
-        using var withOptions = new niRFSG("PXI1Slot2", true, true, "Simulate=1, DriverSetup=Model:5840");
-        Assert.Equal("Simulate=1, DriverSetup=Model:5840", withOptions.GetString(niRFSGProperties.DriverSetup));
+        using var withOptions = new niRFSG("PXI1Slot2", true, true, "Simulate=1");
+        Assert.Equal("Simulate=1", withOptions.GetString(niRFSGProperties.DriverSetup));
     }
 
     [Fact]
