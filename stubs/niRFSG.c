@@ -275,20 +275,23 @@ static void set_boolean(struct session *s, const char *channel, int id, unsigned
 	set_entry(s, channel, id, T_BOOLEAN)->i = value;
 }
 
-/* The entry of (channel, id) for a read as the given type: 0 with *e NULL when never set. */
+/* The entry of (channel, id) for a read as the given type: NULL when never set or on a failure. */
 static int get_entry(struct session *s, const char *channel, int id, int type, struct entry **e)
 {
 	*e = find_entry(s->attributes, channel, id);
 	if (*e && (*e)->type != type)
+	{
+		*e = NULL;
 		return fail(s, ERR_TYPE_MISMATCH);
+	}
 	return 0;
 }
 
-/* The value of an attribute on channel "" for the stand-in's own use: 0 or "" unless of that type. */
-static int64_t attribute_int(struct session *s, int id, int type)
+/* The value of an attribute for the stand-in's own use: 0 or "" unless of that type. */
+static int attribute_int32(struct session *s, const char *channel, int id)
 {
-	struct entry *e = find_entry(s->attributes, "", id);
-	return e && e->type == type ? e->i : 0;
+	struct entry *e = find_entry(s->attributes, channel, id);
+	return e && e->type == T_INT32 ? (int)e->i : 0;
 }
 
 static const char *attribute_string(struct session *s, int id)
@@ -319,6 +322,12 @@ static void clear_state(struct session *s)
 	s->generating = 0;
 }
 
+/* Opens the body of an entry point on session vi: s is the session, or the call fails. */
+#define SESSION(vi) \
+	struct session *s = find_session(vi); \
+	if (!s) \
+		return fail(NULL, ERR_INVALID_SESSION)
+
 int niRFSG_InitWithOptions(char *resourceName, unsigned short idQuery, unsigned short reset, char *optionString, void **vi)
 {
 	*vi = NULL;
@@ -342,9 +351,7 @@ int niRFSG_init(char *resourceName, unsigned short idQuery, unsigned short reset
 
 int niRFSG_close(void *vi)
 {
-	struct session *s = find_session(vi);
-	if (!s)
-		return fail(NULL, ERR_INVALID_SESSION);
+	SESSION(vi);
 	struct session **p = &sessions;
 	while (*p != s)
 		p = &(*p)->next;
@@ -356,12 +363,6 @@ int niRFSG_close(void *vi)
 	free(s);
 	return 0;
 }
-
-/* Opens the body of an entry point on session vi: s is the session, or the call fails. */
-#define SESSION(vi) \
-	struct session *s = find_session(vi); \
-	if (!s) \
-		return fail(NULL, ERR_INVALID_SESSION)
 
 int niRFSG_SetAttributeViInt32(void *vi, char *channel, int id, int value)
 {
@@ -403,7 +404,7 @@ int niRFSG_GetAttributeViInt32(void *vi, char *channel, int id, int *value)
 	struct entry *e;
 	SESSION(vi);
 	int status = get_entry(s, channel, id, T_INT32, &e);
-	*value = e && !status ? (int)e->i : 0;
+	*value = e ? (int)e->i : 0;
 	return status;
 }
 
@@ -412,7 +413,7 @@ int niRFSG_GetAttributeViInt64(void *vi, char *channel, int id, int64_t *value)
 	struct entry *e;
 	SESSION(vi);
 	int status = get_entry(s, channel, id, T_INT64, &e);
-	*value = e && !status ? e->i : 0;
+	*value = e ? e->i : 0;
 	return status;
 }
 
@@ -421,7 +422,7 @@ int niRFSG_GetAttributeViReal64(void *vi, char *channel, int id, double *value)
 	struct entry *e;
 	SESSION(vi);
 	int status = get_entry(s, channel, id, T_REAL64, &e);
-	*value = e && !status ? e->d : 0;
+	*value = e ? e->d : 0;
 	return status;
 }
 
@@ -430,7 +431,7 @@ int niRFSG_GetAttributeViBoolean(void *vi, char *channel, int id, unsigned short
 	struct entry *e;
 	SESSION(vi);
 	int status = get_entry(s, channel, id, T_BOOLEAN, &e);
-	*value = e && !status ? (unsigned short)e->i : 0;
+	*value = e ? (unsigned short)e->i : 0;
 	return status;
 }
 
@@ -613,10 +614,10 @@ int niRFSG_ClearAllArbWaveforms(void *vi)
 int niRFSG_QueryArbWaveformCapabilities(void *vi, int *maxNumberWaveforms, int *waveformQuantum, int *minWaveformSize, int *maxWaveformSize)
 {
 	SESSION(vi);
-	*maxNumberWaveforms = (int)attribute_int(s, ArbMaxNumberWaveforms, T_INT32);
-	*waveformQuantum = (int)attribute_int(s, ArbWaveformQuantum, T_INT32);
-	*minWaveformSize = (int)attribute_int(s, ArbWaveformSizeMin, T_INT32);
-	*maxWaveformSize = (int)attribute_int(s, ArbWaveformSizeMax, T_INT32);
+	*maxNumberWaveforms = attribute_int32(s, "", ArbMaxNumberWaveforms);
+	*waveformQuantum = attribute_int32(s, "", ArbWaveformQuantum);
+	*minWaveformSize = attribute_int32(s, "", ArbWaveformSizeMin);
+	*maxWaveformSize = attribute_int32(s, "", ArbWaveformSizeMax);
 	return 0;
 }
 
@@ -712,11 +713,11 @@ int niRFSG_DisableConfigurationListStepTrigger(void *vi)
 int niRFSG_SendSoftwareEdgeTrigger(void *vi, int trigger, char *triggerIdentifier)
 {
 	SESSION(vi);
-	struct entry *type = trigger == 0 ? find_entry(s->attributes, "", StartTriggerType)
-		: trigger == 1 ? find_entry(s->attributes, triggerIdentifier, ScriptTriggerType) : NULL;
+	int type = trigger == 0 ? attribute_int32(s, "", StartTriggerType)
+		: trigger == 1 ? attribute_int32(s, triggerIdentifier, ScriptTriggerType) : TRIGGER_NONE;
 	if (!s->generating)
 		return fail(s, ERR_NOT_GENERATING);
-	if (!type || type->type != T_INT32 || type->i != TRIGGER_SOFTWARE)
+	if (type != TRIGGER_SOFTWARE)
 		return fail(s, ERR_NOT_SOFTWARE_TRIGGER);
 	return 0;
 }
@@ -899,7 +900,7 @@ int niRFSG_GetChannelName(void *vi, int index, int size, char *name)
 {
 	SESSION(vi);
 	char text[16];
-	if (index < 1 || index > attribute_int(s, ChannelCount, T_INT32))
+	if (index < 1 || index > attribute_int32(s, "", ChannelCount))
 		return fail(s, ERR_INVALID_CHANNEL_INDEX);
 	snprintf(text, sizeof text, "%d", index - 1);
 	return put_string(text, size, name);
