@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using NationalInstruments.ModularInstruments.Interop;
@@ -58,6 +59,12 @@ public class JobTests
         Assert.Throws<ExternalException>(() => rfsg.ClearArbWaveform("complex"));
         Assert.Throws<ExternalException>(() => rfsg.WriteArbWaveform("split", 0, new double[0], new double[0], false));
         Assert.Throws<ExternalException>(() => rfsg.WriteArbWaveformComplexF64("", 1, new niComplexNumber[1], false));
+
+        // The stand-in has no read-back of samples, so the float writes are checked at their
+        // imports: they must name the entry point that reads floats, not the double one.
+        var imports = typeof(niRFSG).GetNestedType("PInvoke", BindingFlags.NonPublic);
+        Assert.All(new[] { "WriteArbWaveformF3232", "WriteArbWaveformF3264" }, name =>
+            Assert.Equal("niRFSG_WriteArbWaveformF32", imports.GetMethod(name).GetCustomAttribute<DllImportAttribute>().EntryPoint));
     }
 #pragma warning restore CS0612
 
