@@ -457,7 +457,7 @@ int niRFSG_error_message(void *vi, int code, char *message)
 	return 0;
 }
 
-/* Job 2: the RF output. */
+/* The RF output. */
 int niRFSG_ConfigureRF(void *vi, double frequency, double powerLevel)
 {
 	SESSION(vi);
@@ -501,7 +501,7 @@ int niRFSG_ConfigureSignalBandwidth(void *vi, double signalBandwidth)
 	return 0;
 }
 
-/* Job 3: arbitrary waveforms. The sample layouts that the writes take: */
+/* Arbitrary waveforms. The sample layouts that the writes take: */
 enum { SEPARATE_F64, SEPARATE_F32, PAIRS_F64, PAIRS_F32, PAIRS_I16 };
 
 /* Adds n samples to the waveform name, made when absent; q is used by the separate layouts. */
@@ -621,7 +621,7 @@ int niRFSG_QueryArbWaveformCapabilities(void *vi, int *maxNumberWaveforms, int *
 	return 0;
 }
 
-/* Job 4: scripts. */
+/* Scripts. */
 int niRFSG_WriteScript(void *vi, char *script)
 {
 	SESSION(vi);
@@ -632,7 +632,7 @@ int niRFSG_WriteScript(void *vi, char *script)
 	return 0;
 }
 
-/* Job 5: triggers and exported signals. */
+/* Triggers and exported signals. */
 /* Sets a digital trigger: its type, and its source and edge (or level) attributes. */
 static int set_trigger(struct session *s, const char *channel, int typeId, int type, int sourceId, const char *source, int edgeId, int edge)
 {
@@ -740,7 +740,7 @@ int niRFSG_GetTerminalName(void *vi, int signal, char *signalIdentifier, int siz
 	return e ? put_string(e->s, size, terminalName) : fail(s, ERR_NOT_EXPORTED);
 }
 
-/* Job 6: clocks. */
+/* Clocks. */
 int niRFSG_ConfigureRefClock(void *vi, char *refClockSource, double refClockRate)
 {
 	SESSION(vi);
@@ -756,7 +756,7 @@ int niRFSG_ConfigurePXIChassisClk10(void *vi, char *pxiClk10Source)
 	return 0;
 }
 
-/* Job 7: configuration lists. */
+/* Configuration lists. */
 int niRFSG_CreateConfigurationList(void *vi, char *listName, int numberOfAttributes, int *attributes, unsigned short setAsActiveList)
 {
 	SESSION(vi);
@@ -801,7 +801,7 @@ int niRFSG_DeleteConfigurationList(void *vi, char *listName)
 	return 0;
 }
 
-/* Job 8: generation. */
+/* Generation. */
 int niRFSG_Initiate(void *vi)
 {
 	SESSION(vi);
@@ -843,7 +843,7 @@ int niRFSG_WaitUntilSettled(void *vi, int maxTimeMilliseconds)
 	return 0;
 }
 
-/* Job 9: reset. */
+/* Reset. */
 int niRFSG_reset(void *vi)
 {
 	SESSION(vi);
@@ -871,7 +871,7 @@ int niRFSG_ResetAttribute(void *vi, char *channel, int id)
 	return 0;
 }
 
-/* Job 10: instrument information. */
+/* Instrument information. */
 int niRFSG_self_test(void *vi, short *result, char *message)
 {
 	SESSION(vi);
@@ -906,7 +906,7 @@ int niRFSG_GetChannelName(void *vi, int index, int size, char *name)
 	return put_string(text, size, name);
 }
 
-/* Job 11: calibration. */
+/* Calibration. */
 int niRFSG_SelfCal(void *vi)
 {
 	SESSION(vi);
@@ -967,7 +967,7 @@ int niRFSG_PerformThermalCorrection(void *vi)
 	return 0;
 }
 
-/* Job 14: peer-to-peer streaming. */
+/* Peer-to-peer streaming. */
 int niRFSG_GetStreamEndpointHandle(void *vi, char *streamEndpoint, uint32_t *readerHandle)
 {
 	SESSION(vi);
@@ -991,7 +991,7 @@ int niRFSG_WriteP2PEndpointI16(void *vi, char *streamEndpoint, int n, short *dat
 	return n < 1 ? fail(s, ERR_INVALID_DATA) : 0;
 }
 
-/* Job 15: user data. */
+/* User data. */
 int niRFSG_SetUserData(void *vi, char *id, int size, char *data)
 {
 	SESSION(vi);
@@ -1019,7 +1019,7 @@ int niRFSG_GetUserData(void *vi, char *id, int size, char **data, int *actualDat
 	return 0;
 }
 
-/* Job 16: the user-defined digital modulation waveform. */
+/* The user-defined digital modulation waveform. */
 int niRFSG_ConfigureDigitalModulationUserDefinedWaveform(void *vi, int n, signed char *waveform)
 {
 	SESSION(vi);

@@ -12,7 +12,6 @@ public class JobTests
         return new niRFSG("PXI1Slot2", false, false);
     }
 
-    // Job 2.
     [Fact]
     public void ConfiguresTheRFOutput()
     {
@@ -34,7 +33,6 @@ public class JobTests
         Assert.True(rfsg.GetBoolean(niRFSGProperties.IqEnabled));
     }
 
-    // Job 3.
 #pragma warning disable CS0612
     [Fact]
     public void DownloadsArbitraryWaveforms()
@@ -68,7 +66,6 @@ public class JobTests
     }
 #pragma warning restore CS0612
 
-    // Job 4.
     [Fact]
     public void WritesAScript()
     {
@@ -80,7 +77,6 @@ public class JobTests
         Assert.Throws<ExternalException>(() => rfsg.WriteScript(""));
     }
 
-    // Job 5.
     [Fact]
     public void ConfiguresTriggersAndExportsSignals()
     {
@@ -122,7 +118,6 @@ public class JobTests
         Assert.Throws<ExternalException>(() => rfsg.GetTerminalName(2, "marker1", 64, terminal));
     }
 
-    // Job 6.
     [Fact]
     public void ConfiguresClocks()
     {
@@ -135,7 +130,6 @@ public class JobTests
         Assert.Equal(("RefIn", 10e6, "None"), (source, rate, pxiSource));
     }
 
-    // Job 7.
     [Fact]
     public void BuildsConfigurationLists()
     {
@@ -154,7 +148,6 @@ public class JobTests
         Assert.Throws<ExternalException>(() => rfsg.DeleteConfigurationList("sweep"));
     }
 
-    // Job 8.
     [Fact]
     public void StartsAndStopsGeneration()
     {
@@ -175,7 +168,6 @@ public class JobTests
         Assert.False(rfsg.GetBoolean(niRFSGProperties.OutputEnabled));
     }
 
-    // Job 9.
     [Fact]
     public void ResetsTheSession()
     {
@@ -199,7 +191,6 @@ public class JobTests
         Assert.Equal(0.0, rfsg.GetDouble(niRFSGProperties.PowerLevel));
     }
 
-    // Job 10.
     [Fact]
     public void ReportsInstrumentInformation()
     {
@@ -222,7 +213,6 @@ public class JobTests
         Assert.Throws<ExternalException>(() => rfsg.GetChannelName(2, 16, name));
     }
 
-    // Job 11.
     [Fact]
     public void SelfCalibratesAndReadsCalibrationDates()
     {
@@ -243,7 +233,6 @@ public class JobTests
         Assert.Equal(0, rfsg.PerformThermalCorrection());
     }
 
-    // Job 14.
     [Fact]
     public void StreamsToPeerToPeerEndpoints()
     {
@@ -258,7 +247,7 @@ public class JobTests
         Assert.Throws<ExternalException>(() => rfsg.WriteP2PEndpointI16("FIFOEndpoint2", 2, new short[] { 1, -1 }));
     }
 
-    // Job 15, and its two methods return a negative status instead of raising.
+    // SetUserData and GetUserData return a negative status instead of raising.
     [Fact]
     public void KeepsUserData()
     {
@@ -272,7 +261,6 @@ public class JobTests
         Assert.True(rfsg.SetUserData("note", 5, "hello".ToCharArray()) < 0);
     }
 
-    // Job 16.
     [Fact]
     public void ConfiguresAUserDefinedModulationWaveform()
     {

@@ -9,7 +9,6 @@ using Xunit;
 
 public class SessionTests
 {
-    // Job 1.
     [Fact]
     public void OpensAndClosesSessions()
     {
@@ -47,7 +46,6 @@ public class SessionTests
         Assert.Equal(0, rfsg.close());
     }
 
-    // Job 12.
     [Fact]
     public void AttributesRoundTripThroughTypedHelpersAndAccessors()
     {
@@ -84,7 +82,6 @@ public class SessionTests
         Assert.Equal(value.ToString(), read);
     }
 
-    // Job 13.
     [Fact]
     public void NegativeStatusRaisesAndErrorHelpersGiveTheDescription()
     {
