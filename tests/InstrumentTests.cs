@@ -5,7 +5,7 @@ using System.Text;
 using NationalInstruments.ModularInstruments.Interop;
 using Xunit;
 
-public class JobTests
+public class InstrumentTests
 {
     private static niRFSG Open()
     {
