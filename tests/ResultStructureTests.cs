@@ -4,7 +4,7 @@ using Xunit;
 
 public class ResultStructureTests
 {
-    // The sizes and field offsets that the comments in src/Example.cs give.
+    // The sizes and field offsets that the comments in src/niRFSGProperties.cs give.
     [Fact]
     public void ResultStructuresMarshalWithTheDocumentedLayout()
     {
